@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using BelvoRio.Kidnet.Web.API.PublicInterface.Connection;
 
 namespace BelvoRio.Kidnet.Web.API.PublicInterface.DTO.ApiKeys
 {

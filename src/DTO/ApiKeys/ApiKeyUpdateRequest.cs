@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using BelvoRio.Kidnet.Web.API.PublicInterface.Connection;
 
 namespace BelvoRio.Kidnet.Web.API.PublicInterface.DTO.ApiKeys
 {
