@@ -1,3 +1,4 @@
+using BelvoRio.Kidnet.Web.API.PublicInterface.Enums;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -16,6 +17,8 @@ namespace BelvoRio.Kidnet.Web.API.PublicInterface.DTO.Clients
         public int ProgramId { get; set; }
         [Required, Description("Identificator of the clinician")]
         public int ClinicianId { get; set; }
+        [Required, Description("Discharge type")]
+        public DischargeType DischargeType { get; set; }
         /// <summary>
         /// Defaults to the time the object was built, and the same check against UTC now applies.
         /// </summary>
