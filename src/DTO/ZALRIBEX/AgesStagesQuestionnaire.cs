@@ -15,11 +15,13 @@ namespace BelvoRio.Kidnet.Web.API.PublicInterface.DTO.ZALRIBEX
     public string AgeInterval { get; set; }
 
     /// <summary>
-    /// Overrides the base validation entirely; only the age interval check runs here, and derived
-    /// questionnaires inherit it unchanged.
+    /// Keeps the base phase check and adds the age interval check; derived questionnaires inherit
+    /// it unchanged.
     /// </summary>
     public override IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
     {
+      foreach (var result in base.Validate(validationContext))
+        yield return result;
       // Only these nine exact strings pass; matching is case- and space-sensitive, so "12 Months"
       // or "12months" is rejected.
       List<string> validAgeIntervals = new List<string> { "2 months", "6 months", "12 months", "18 months", "24 months", "30 months", "36 months", "48 months", "60 months" };
