@@ -27,8 +27,9 @@ namespace BelvoRio.Kidnet.Web.API.PublicInterface.Example
 
             var endpoint = typeof(IApiEndpoint).Assembly.GetTypes()
                 .FirstOrDefault(t => t.IsInterface && t.GetCustomAttribute<EndpointAttribute>()?.Name == args[0]);
-            var action = endpoint?.GetMethods().FirstOrDefault(m => m.Name == args[1] && m.GetParameters().Length > 0);
-            if (action == null)
+            var action = endpoint?.GetMethods().FirstOrDefault(m => m.Name == args[1]);
+            var parameter = action?.GetParameters().FirstOrDefault(p => p.ParameterType.IsClass && p.ParameterType != typeof(string));
+            if (parameter == null)
             {
                 Console.Error.WriteLine($"No endpoint {args[0]} with an action {args[1]} that takes a request.");
                 return 2;
@@ -38,7 +39,7 @@ namespace BelvoRio.Kidnet.Web.API.PublicInterface.Example
             Console.WriteLine($"{args[0]}/{args[1]}: {action.GetCustomAttribute<DescriptionAttribute>()?.Description}{batchable}");
 
             var options = new JsonSerializerOptions { PropertyNameCaseInsensitive = true };
-            var request = JsonSerializer.Deserialize(File.ReadAllText(args[2]), action.GetParameters()[0].ParameterType, options);
+            var request = JsonSerializer.Deserialize(File.ReadAllText(args[2]), parameter.ParameterType, options);
 
             var errors = Validate(request, "");
             foreach (var error in errors)
