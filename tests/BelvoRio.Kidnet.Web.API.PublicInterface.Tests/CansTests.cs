@@ -81,6 +81,7 @@ namespace BelvoRio.Kidnet.Web.API.PublicInterface.Tests
             Assert.Equal(160, new GetNextAssessmentDueResponse { Flags = NextAssessmentFlags.NextIsDue | NextAssessmentFlags.ConsiderAtec }.FlagsValue);
             Assert.Equal(1, Ebt.CBTForAnxiety.GetGroup());
             Assert.Equal(3, Ebt.TraumaFocusedCognitiveBehavioralTherapy.GetGroup());
+            Assert.Equal(0, ((Ebt)999).GetGroup());
         }
     }
 }

@@ -13,17 +13,16 @@ namespace BelvoRio.Kidnet.Web.API.PublicInterface.DTO.Cans.Zentefen
     public static class EbtExtensions
     {
         /// <summary>
-        /// Reads the EbtGroupAttribute on the enum member. Returns 0 when the member has no
-        /// attribute.
+        /// Reads the EbtGroupAttribute on the enum member. Returns 0 when the value has no named
+        /// member or the member has no attribute.
         /// </summary>
         public static int GetGroup(this Ebt value)
         {
             var type = value.GetType();
-            // A value with no named member gives a null name, and GetField(null) then throws.
             var name = Enum.GetName(type, value);
 
-            var field = type.GetField(name);
-            var attribute = field.GetCustomAttribute<EbtGroupAttribute>();
+            var field = name == null ? null : type.GetField(name);
+            var attribute = field?.GetCustomAttribute<EbtGroupAttribute>();
 
             return attribute?.Value ?? 0;
         }
