@@ -1418,8 +1418,8 @@ namespace BelvoRio.Kidnet.Web.API.PublicInterface.DTO.Cans.SoldeVel
 		}
 
 		/// <summary>
-		/// Only IndependentLivingSkills in this section is annotated as required and limited to 0
-		/// to 3.
+		/// Every item in this section is limited to 0 to 3; only IndependentLivingSkills is
+		/// required.
 		/// </summary>
 		[Description("Eighteen Plus")]
 		public class EighteenPlusSection
@@ -1436,33 +1436,38 @@ namespace BelvoRio.Kidnet.Web.API.PublicInterface.DTO.Cans.SoldeVel
 
 			/// <summary>
 			/// Unlike IndependentLivingSkills, this item and the ones after it in this section
-			/// carry no Required or Range attribute, so these annotations place no check on them.
+			/// carry no Required attribute, so they may be left out.
 			/// </summary>
 			[Description("Residential Stability")]
+			[Range(0, 3)]
 			public int? ResidentialStability { get; set; }
 			#endregion
 
 			#region Domain: CaregivingRoles
 
 			[Description("Caregiving Roles")]
+			[Range(0, 3)]
 			public int? CaregivingRoles { get; set; }
 			#endregion
 
 			#region Domain: IntimateRelationships
 
 			[Description("Intimate Relationships")]
+			[Range(0, 3)]
 			public int? IntimateRelationships { get; set; }
 			#endregion
 
 			#region Domain: SelfCare
 
 			[Description("Self-Care")]
+			[Range(0, 3)]
 			public int? SelfCare { get; set; }
 			#endregion
 
 			#region Domain: MedicationCompliance
 
 			[Description("MedicationCompliance")]
+			[Range(0, 3)]
 			public int? MedicationCompliance { get; set; }
 			#endregion
 		}
