@@ -40,7 +40,7 @@ namespace BelvoRio.Kidnet.Web.API.PublicInterface.Annotations
         public string[] OtherProperties { get; protected set; }
         public CalculationOperator Operator { get; protected set; }
         /// <summary>
-        /// Integer arguments are widened to decimal so they compare directly with the cast property
+        /// Integer arguments are widened to decimal so they compare directly with the int property
         /// values.
         /// </summary>
         public decimal NumericValue { get; protected set; }
@@ -72,7 +72,7 @@ namespace BelvoRio.Kidnet.Web.API.PublicInterface.Annotations
         {
             this.OtherProperties = otherProperties;
             this.Operator = @operator;
-            this.NumericValue = (decimal) value;
+            this.NumericValue = value;
             this.OpMode = Mode.Numeric;
         }
 
@@ -93,29 +93,29 @@ namespace BelvoRio.Kidnet.Web.API.PublicInterface.Annotations
                 {
                     // Every named property must be int or int? here, or the cast in GetOtherValues
                     // throws.
-                    IEnumerable<int?> otherNums = (IEnumerable<int?>) (GetOtherValues<int?>(validationContext));
-                    foreach (int? obj in otherNums)
+                    IEnumerable<int?> otherNums = GetOtherValues<int?>(validationContext);
+                    foreach (int? otherNum in otherNums)
                     {
                         // A null value never triggers the rule, whatever the operator.
-                        if(obj.HasValue)
+                        if(otherNum.HasValue)
                         {
                             // Operator values are compared one at a time, so a combined value such
                             // as Equal|LessThan matches nothing.
-                            if((Operator == CalculationOperator.Equal && (decimal)(obj.Value) == NumericValue) ||
-                                (Operator == CalculationOperator.GreaterThan && (decimal)(obj) > NumericValue) ||
-                                (Operator == CalculationOperator.LessThan && (decimal)(obj) < NumericValue))
+                            if((Operator == CalculationOperator.Equal && otherNum.Value == NumericValue) ||
+                                (Operator == CalculationOperator.GreaterThan && otherNum.Value > NumericValue) ||
+                                (Operator == CalculationOperator.LessThan && otherNum.Value < NumericValue))
                                 return new ValidationResult(this.CreateFullMessage(), new string[] { validationContext.MemberName });
                         }
                     }
                 }
                 else if(OpMode == Mode.Bool)
                 {
-                    IEnumerable<bool?> otherNums = (IEnumerable<bool?>)(GetOtherValues<bool?>(validationContext));
-                    foreach (bool? obj in otherNums)
+                    IEnumerable<bool?> otherBools = GetOtherValues<bool?>(validationContext);
+                    foreach (bool? otherBool in otherBools)
                     {
                         // A null bool? never equals BoolValue, so null values never trigger the
                         // rule.
-                        if (obj == BoolValue)
+                        if (otherBool == BoolValue)
                             return new ValidationResult(this.CreateFullMessage(), new string[] { validationContext.MemberName });
                     }
                 }
@@ -129,11 +129,11 @@ namespace BelvoRio.Kidnet.Web.API.PublicInterface.Annotations
         /// </summary>
         protected IEnumerable<T> GetOtherValues<T>(ValidationContext validationContext) 
         {
-            foreach (string str in OtherProperties)
+            foreach (string propertyName in OtherProperties)
             {
                 // An unknown name gives null here, and the next line then throws.
                 PropertyInfo prop = validationContext.ObjectType.GetProperty(
-                    str,
+                    propertyName,
                     BindingFlags.Instance |
                     BindingFlags.Public |
                     BindingFlags.FlattenHierarchy);

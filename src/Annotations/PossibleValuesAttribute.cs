@@ -20,12 +20,9 @@ namespace BelvoRio.Kidnet.Web.API.PublicInterface.Annotations
 
         protected override ValidationResult IsValid(object value, ValidationContext validationContext)
         {
-            int input;
             // Only a boxed int passes, so null, long and enum values all fail as the wrong type,
             // even when their number is in the list.
-            if (value is int)
-                input = (int)value;
-            else
+            if (!(value is int input))
                 return new ValidationResult("Invalid value type.", new string[] { validationContext.MemberName });
 
             // With an empty list every value fails.
