@@ -10,7 +10,7 @@ namespace BelvoRio.Kidnet.Web.API.PublicInterface.Endpoints
     /// <summary>
     /// Management of CANS assessments.
     /// </summary>
-    [Endpoint("Cans")]
+    [Endpoint(EndpointNames.Cans)]
     [Description("Management of CANS assessments.")]
     public interface ICansApi : IApiEndpoint
     {

@@ -8,7 +8,7 @@ namespace BelvoRio.Kidnet.Web.API.PublicInterface.Endpoints
     /// <summary>
     /// Management of the clients
     /// </summary>
-    [Endpoint("Clients")]
+    [Endpoint(EndpointNames.Clients)]
     [Description("Management of the clients")]
     public interface IClientsApi : IApiEndpoint
     {

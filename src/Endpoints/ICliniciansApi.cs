@@ -8,7 +8,7 @@ namespace BelvoRio.Kidnet.Web.API.PublicInterface.Endpoints
     /// <summary>
     /// Management of the clinicians within organization.
     /// </summary>
-    [Endpoint("Clinicians")]
+    [Endpoint(EndpointNames.Clinicians)]
     [Description("Management of the clinicians within organization.")]
     public interface ICliniciansApi : IApiEndpoint
     {

@@ -6,7 +6,7 @@ namespace BelvoRio.Kidnet.Web.API.PublicInterface.Endpoints
     /// <summary>
     /// Endpoint that returns some info about your connection, user etc.
     /// </summary>
-    [Endpoint("Info")]
+    [Endpoint(EndpointNames.Info)]
     [Description("Endpoint that returns some info about your connection, user etc.")]
     public interface IInfoApi : IApiEndpoint
     {

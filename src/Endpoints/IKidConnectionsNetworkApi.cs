@@ -11,7 +11,7 @@ namespace BelvoRio.Kidnet.Web.API.PublicInterface.Endpoints
     /// <summary>
     /// Management of Kid Connections Network
     /// </summary>
-    [Endpoint("KidConnectionsNetwork")]
+    [Endpoint(EndpointNames.KidConnectionsNetwork)]
     [Description("Management of Kid Connections Network")]
     public interface IKidConnectionsNetworkApi : IApiEndpoint
     {

@@ -9,7 +9,7 @@ namespace BelvoRio.Kidnet.Web.API.PublicInterface.Endpoints
     /// <summary>
     /// Management of Pediatric Symptom Checklists
     /// </summary>
-    [Endpoint("PediatricSymptomChecklist")]
+    [Endpoint(EndpointNames.PediatricSymptomChecklist)]
     [Description("Management of Pediatric Symptom Checklists")]
     public interface IPediatricSymptomChecklistApi : IApiEndpoint
     {

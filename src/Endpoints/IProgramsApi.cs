@@ -7,7 +7,7 @@ namespace BelvoRio.Kidnet.Web.API.PublicInterface.Endpoints
     /// <summary>
     /// Manage organization's programs.
     /// </summary>
-    [Endpoint("Programs")]
+    [Endpoint(EndpointNames.Programs)]
     [Description("Manage organization's programs.")]
     public interface IProgramsApi: IApiEndpoint
     {

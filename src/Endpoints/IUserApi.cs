@@ -11,7 +11,7 @@ namespace BelvoRio.Kidnet.Web.API.PublicInterface.Endpoints
     /// so any listing built from those attributes has no text for them. None of its methods is
     /// marked Batchable.
     /// </summary>
-    [Endpoint("User")]
+    [Endpoint(EndpointNames.User)]
     public interface IUserApi : IApiEndpoint
     {
         /// <summary>
