@@ -29,7 +29,7 @@ namespace BelvoRio.Kidnet.Web.API.PublicInterface.DTO.ZALRIBEX
       // Required.
       if (!validAgeIntervals.Contains(AgeInterval))
       {
-        yield return new ValidationResult("Invalid Age Interval", new string[] { "AgeInterval" });
+        yield return new ValidationResult("Invalid Age Interval", new string[] { nameof(AgeInterval) });
       }
     }
   }

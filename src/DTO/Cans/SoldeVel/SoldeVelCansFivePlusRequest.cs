@@ -546,7 +546,7 @@ namespace BelvoRio.Kidnet.Web.API.PublicInterface.DTO.Cans.SoldeVel
 				/// <summary>
 				/// Sexual Abuse Submodule
 				/// </summary>
-				[RequiredWhen("SexualAbuse", true)]
+				[RequiredWhen(nameof(SexualAbuse), true)]
 				[Description("Sexual Abuse Submodule")]
 				public SexualAbuseSection SexualAbuseModule { get; set; }
 
